@@ -8,6 +8,404 @@ namespace StWebImageObjects {
 	[ComImport()]
 	public interface IStWebImage {
 		
+		[DispId(1610743808)]
+		string Src {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743810)]
+		enumWindow Window {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743812)]
+		string OnExit {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743814)]
+		string Left {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743816)]
+		string Top {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743818)]
+		string Caption {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743820)]
+		string Cookie {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743822)]
+		string Profile {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743824)]
+		string StmAuth {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743826)]
+		enumBool ShowTitle {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743828)]
+		enumBool ShowSysMenu {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743830)]
+		enumBool ShowMinimizeBox {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743832)]
+		enumBool ForceTitleBar {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743834)]
+		enumBool HideInitially {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743836)]
+		enumBool PauseWhenUnfocused {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743838)]
+		enumonoff AutoPlay {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743840)]
+		string Urlname {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743842)]
+		enumBool waitCursor {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743844)]
+		enumBool UseHourglassCursor {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743846)]
+		enumBool AudioDialog {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743848)]
+		string ImportVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743850)]
+		string DatabaseConn {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743852)]
+		enumBool DatabaseVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743854)]
+		string XtraComponents {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743856)]
+		enumBool Stats {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743858)]
+		string HTTPDelta {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743860)]
+		enumBool UrlVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743862)]
+		string ST7Folder {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743864)]
+		enumBool WhiteBrush {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743866)]
+		string LanDatabaseExec {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743868)]
+		enumBool LanDatabaseVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743870)]
+		string PlayerID {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743872)]
+		enumBool Reauthenticate {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743874)]
+		enumBool ScormVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743876)]
+		enumBool CompressVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743878)]
+		string AICCConn {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743880)]
+		string AICCSessID {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743882)]
+		enumBool AICCVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743884)]
+		string AICCPercentage {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743886)]
+		string AICCStrategy {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743888)]
+		enumBool L2UVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743890)]
+		enumBool HasAssessments {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
 		/// <summary>
 		/// PreserveSig here means a failing HRESULT from the control is not turned into an
 		/// exception, so PauseStream, ResumeStream and JumpToStream can fail with no error raised.
@@ -106,12 +504,431 @@ namespace StWebImageObjects {
 					[MarshalAs(UnmanagedType.BStr)] string bstrValue);
 	}
 	
+	/// <summary>
+	/// The coclass interface: the default interface IStWebImage with the events of the default
+	/// source interface. "new StWebImage()" creates a StWebImageClass.
+	/// </summary>
+	[Guid("0B72CCA2-5F11-11D0-9CB5-0000C0EC9FDB")]
+	[CoClass(typeof(StWebImageClass))]
+	[ComImport()]
+	public interface StWebImage : IStWebImage, DStWebImageEvents_Event {
+	}
+	
+	[ComEventInterface(typeof(DStWebImageEvents), typeof(DStWebImageEvents_EventProvider))]
+	[ComVisible(false)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface DStWebImageEvents_Event {
+		
+		event DStWebImageEvents_OnEventEventHandler OnEvent;
+	}
+	
 	[Guid("0B72CCA4-5F11-11D0-9CB5-0000C0EC9FDB")]
 	[ClassInterface(((short)(0)))]
 	[ComImport()]
 	[TypeLibType(((short)(2)))]
 	[ComSourceInterfaces("StWebImageObjects.DStWebImageEvents\0\0")]
 	public class StWebImageClass : IStWebImage, StWebImage, DStWebImageEvents_Event {
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event DStWebImageEvents_OnEventEventHandler OnEvent;
+		
+		[DispId(1610743808)]
+		public virtual extern string Src {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743810)]
+		public virtual extern enumWindow Window {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743812)]
+		public virtual extern string OnExit {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743814)]
+		public virtual extern string Left {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743816)]
+		public virtual extern string Top {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743818)]
+		public virtual extern string Caption {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743820)]
+		public virtual extern string Cookie {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743822)]
+		public virtual extern string Profile {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743824)]
+		public virtual extern string StmAuth {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743826)]
+		public virtual extern enumBool ShowTitle {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743828)]
+		public virtual extern enumBool ShowSysMenu {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743830)]
+		public virtual extern enumBool ShowMinimizeBox {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743832)]
+		public virtual extern enumBool ForceTitleBar {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743834)]
+		public virtual extern enumBool HideInitially {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743836)]
+		public virtual extern enumBool PauseWhenUnfocused {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743838)]
+		public virtual extern enumonoff AutoPlay {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743840)]
+		public virtual extern string Urlname {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743842)]
+		public virtual extern enumBool waitCursor {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743844)]
+		public virtual extern enumBool UseHourglassCursor {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743846)]
+		public virtual extern enumBool AudioDialog {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743848)]
+		public virtual extern string ImportVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743850)]
+		public virtual extern string DatabaseConn {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743852)]
+		public virtual extern enumBool DatabaseVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743854)]
+		public virtual extern string XtraComponents {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743856)]
+		public virtual extern enumBool Stats {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743858)]
+		public virtual extern string HTTPDelta {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743860)]
+		public virtual extern enumBool UrlVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743862)]
+		public virtual extern string ST7Folder {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743864)]
+		public virtual extern enumBool WhiteBrush {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743866)]
+		public virtual extern string LanDatabaseExec {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743868)]
+		public virtual extern enumBool LanDatabaseVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743870)]
+		public virtual extern string PlayerID {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743872)]
+		public virtual extern enumBool Reauthenticate {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743874)]
+		public virtual extern enumBool ScormVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743876)]
+		public virtual extern enumBool CompressVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743878)]
+		public virtual extern string AICCConn {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743880)]
+		public virtual extern string AICCSessID {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743882)]
+		public virtual extern enumBool AICCVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743884)]
+		public virtual extern string AICCPercentage {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743886)]
+		public virtual extern string AICCStrategy {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr), In()]
+			set;
+		}
+		
+		[DispId(1610743888)]
+		public virtual extern enumBool L2UVariables {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
+		
+		[DispId(1610743890)]
+		public virtual extern enumBool HasAssessments {
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In()]
+			set;
+		}
 		
 		/// <summary>
 		/// The DispIds and PreserveSig flags must match IStWebImage member for member.
@@ -352,11 +1169,16 @@ namespace StWebImageObjects {
 			}
 		}
 
+		event DStWebImageEvents_OnEventEventHandler DStWebImageEvents_Event.OnEvent {
+			add { this.add_OnEvent(value); }
+			remove { this.remove_OnEvent(value); }
+		}
+
 		public DStWebImageEvents_EventProvider(object container) {
 			this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
 		}
 		public void Dispose() {
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}

@@ -557,6 +557,40 @@ namespace HEWTARGETSERVERLib {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x600100E6)]
         public virtual extern void getSetBuildIncludeFiles([MarshalAs(UnmanagedType.BStr), Out] out string p_bstrIncludeFileNames);
         /// <summary>
+        /// The events of both source interfaces. The runtime supplies their add and remove
+        /// accessors, which hand each handler to the matching event provider.
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer1Events_Event1_ToHewEventHandler Event1_ToHew;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer1Events_GotEventMessageEventHandler GotEventMessage;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event1_ToClient_TargetResetEventHandler Event1_ToClient_TargetReset;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event2_ToClient_GoEventHandler Event2_ToClient_Go;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event3_ToClient_StopEventHandler Event3_ToClient_Stop;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event4_ToClient_MemoryResetEventHandler Event4_ToClient_MemoryReset;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event5_ToClient_RegisterResetEventHandler Event5_ToClient_RegisterReset;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event6_ToClient_LinkUpEventHandler Event6_ToClient_LinkUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event7_ToClient_LinkDownEventHandler Event7_ToClient_LinkDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event8_ToClient_PlatformInitializeEventHandler Event8_ToClient_PlatformInitialize;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event9_ToClient_DownloadEventHandler Event9_ToClient_Download;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event10_ToClient_UnloadEventHandler Event10_ToClient_Unload;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event11_ToClient_HewInvokeEventHandler Event11_ToClient_HewInvoke;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event12_ToClient_WorkspaceOpenEventHandler Event12_ToClient_WorkspaceOpen;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IHewServer2Events_Event13_ToClient_ProjectBuildEventHandler Event13_ToClient_ProjectBuild;
+        /// <summary>
         /// From here on, every member implements IHewServer1 explicitly. A call through that
         /// interface follows its own layout, which is why these carry no DispId. They cover every
         /// public member above, plus properties that only IHewServer1 declares and that are

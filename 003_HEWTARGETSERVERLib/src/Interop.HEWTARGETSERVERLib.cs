@@ -819,11 +819,11 @@ namespace HEWTARGETSERVERLib {
         }
         
         /// <summary>
-        /// Runs the finalizer cleanup directly, then suppresses the finalizer so the same cleanup
-        /// does not run a second time during garbage collection.
+        /// Runs the finalizer cleanup through reflection, then suppresses the finalizer so the same
+        /// cleanup does not run a second time during garbage collection.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
