@@ -1,4 +1,4 @@
-// Stand-in for the Renesas HEW target server, the host program that commands the target board.
+// Stand-in for the HEW target server, the host program that commands the target board.
 // It does the members that Scope's Form1 calls, on a target memory of its own; libole32.so hands
 // its objects to "new HewServer1Class()".
 using System;
