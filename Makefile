@@ -11,7 +11,7 @@ export LD_LIBRARY_PATH := $(STUBS)$(if $(LD_LIBRARY_PATH),:$(LD_LIBRARY_PATH))
 all:
 	dotnet build Scope.slnx
 	gcc -shared -fPIC $$(pkg-config --cflags mono-2) -o $(STUBS)/libole32.so stubs/ole32.c
-	gcc -shared -fPIC $$(pkg-config --cflags mono-2) -o $(STUBS)/libOscDLL_VB.so stubs/OscDLL_VB.c
+	gcc -shared -fPIC -o $(STUBS)/libOscDLL_VB.so stubs/OscDLL_VB.c
 
 test: all
 	xvfb-run -a mono $(XUNIT) tests/$(BIN)/Scope.Tests.dll -parallel none -noappdomain

@@ -1,12 +1,8 @@
 /* Stand-in for the scope library OscDLL_VB.dll, the renderer that draws the scope window: it
  * keeps each scope's shown state, sample count and last value, and tells each call but ShowNext
- * on standard error. Like the scope window's own message handling, ShowNext lets Windows Forms
- * process pending events every few hundred samples. */
+ * on standard error. */
 #include <stdio.h>
 #include <stdlib.h>
-#include <mono/metadata/debug-helpers.h>
-#include <mono/metadata/image.h>
-#include <mono/metadata/object.h>
 
 typedef struct { int shown; long samples; double last; } Scope;
 
@@ -50,17 +46,9 @@ int ScopeDestroy(int handle)
 
 int ShowNext(int handle, double *values)
 {
-    static MonoMethod *doEvents;
     Scope *scope = &scopes[handle - 1];
 
     scope->last = values[0];
-    if (++scope->samples % 500 == 0) {
-        if (!doEvents) {
-            MonoMethodDesc *desc = mono_method_desc_new("System.Windows.Forms.Application:DoEvents()", 1);
-            doEvents = mono_method_desc_search_in_image(desc, mono_image_loaded("System.Windows.Forms"));
-            mono_method_desc_free(desc);
-        }
-        mono_runtime_invoke(doEvents, NULL, NULL, NULL);
-    }
+    scope->samples++;
     return 0;
 }

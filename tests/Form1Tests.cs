@@ -36,17 +36,22 @@ namespace Scope.Tests
 
         /// <summary>
         /// Clicks Run Scope; a timer, ticking while the run goes on, calls whileRunning and clicks
-        /// Stop Scope.
+        /// Stop Scope if the window is still there.
         /// </summary>
         private static void RunScope(Form1 form, Action whileRunning)
         {
+            // A run that lets no click through never ends: the whole test run fails instead.
+            using (new System.Threading.Timer(state => Environment.FailFast("Stop Scope did not end the run"), null, 30000, System.Threading.Timeout.Infinite))
             using (Timer timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (sender, e) =>
                 {
                     timer.Stop();
                     whileRunning?.Invoke();
-                    form.RunScopeToolStripMenuItem.PerformClick();
+                    if (!form.IsDisposed)
+                    {
+                        form.RunScopeToolStripMenuItem.PerformClick();
+                    }
                 };
                 timer.Start();
                 form.RunScopeToolStripMenuItem.PerformClick();
@@ -123,6 +128,15 @@ namespace Scope.Tests
                 Assert.True(form.LoadScopeToolStripMenuItem.Enabled);
                 Assert.True(form.ExitProgramToolStripMenuItem.Enabled);
             }
+        }
+
+        [Fact]
+        public void ClosingTheWindowEndsARun()
+        {
+            Form1 form = Start();
+            form.LoadScopeToolStripMenuItem.PerformClick();
+            RunScope(form, form.Close);
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]

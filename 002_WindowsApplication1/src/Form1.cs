@@ -777,8 +777,7 @@ namespace WindowsApplication1
             try
             {
                 // Address 982 is written with one value, then lBegin and lEnd are moved to the
-                // address that the scope loop reads. If SetMemory2 throws, both stay at 982,
-                // because the catch is empty.
+                // address that the scope loop reads, by the catch too if SetMemory2 throws.
                 lBegin = 982;
                 lEnd = 982;
                 // Only this handler resets lDisplayWidth; the other two reuse whatever value it
@@ -794,6 +793,8 @@ namespace WindowsApplication1
             }
             catch (Exception ex)
             {
+                lBegin = 962;
+                lEnd = 962;
             }
         }
 
@@ -812,6 +813,8 @@ namespace WindowsApplication1
             }
             catch (Exception ex)
             {
+                lBegin = 968;
+                lEnd = 968;
             }
         }
 
@@ -829,6 +832,8 @@ namespace WindowsApplication1
             }
             catch (Exception ex)
             {
+                lBegin = 970;
+                lEnd = 970;
             }
         }
 
@@ -877,13 +882,14 @@ namespace WindowsApplication1
 
         private void RunTargetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // COM failures are swallowed with no message to the user.
+            // COM failures are shown to the user in a message box.
             try
             {
                 ((HEWTARGETSERVERLib.IHewServer2)(hts)).GoTargetExec2();
             }
             catch (Exception ex)
             {
+                HTSErrorMsgBox(ex.Message);
             }
         }
 
@@ -895,6 +901,7 @@ namespace WindowsApplication1
             }
             catch (Exception ex)
             {
+                HTSErrorMsgBox(ex.Message);
             }
         }
 
@@ -921,13 +928,14 @@ namespace WindowsApplication1
                     ExitProgramToolStripMenuItem.Enabled = false;
                     ScopeStarted = true;
                     parrdbl[0] = 0.0;
-                    // This loop runs on the UI thread, and ScopeStarted is its only exit. It is
-                    // cleared only by the stop branch below and by unloading the scope.
+                    // This loop runs on the UI thread until ScopeStarted is cleared or the window
+                    // is closed. ScopeStarted is cleared only by the stop branch below and by
+                    // unloading the scope, whose clicks DoEvents lets through after each read.
                     do
                     {
                         ((HEWTARGETSERVERLib.IHewServer2)(hts)).GetMemory2((int)lBegin, (int)lEnd, (int)lDisplayWidth, out vMemData);
                         // GetMemory2 hands back the data as an object; element 0 is read by late
-                        // binding, and a failure here ends the loop through the empty catch.
+                        // binding, and a failure here ends the run through the catch.
                         outValue = Conversions.ToInteger(NewLateBinding.LateGet(vMemData, null, "GetValue", new object[] {0}, null, null, null));
                         // Each unit is 0.01953125 V. For example, a reading of 128 shows 2.5 and a
                         // reading of 255 shows 4.98046875.
@@ -944,7 +952,8 @@ namespace WindowsApplication1
                             ShowNext(scopehandle, ref parrdbl[0]);
                             Count = (Count + 1);
                         } while (!(Count > 10000));
-                    } while (ScopeStarted);
+                        Application.DoEvents();
+                    } while (ScopeStarted && !IsDisposed);
                 }
                 else
                 {
@@ -956,6 +965,11 @@ namespace WindowsApplication1
             }
             catch (Exception ex)
             {
+                RunScopeToolStripMenuItem.Text = "Run Scope";
+                LoadScopeToolStripMenuItem.Enabled = true;
+                ExitProgramToolStripMenuItem.Enabled = true;
+                ScopeStarted = false;
+                HTSErrorMsgBox(ex.Message);
             }
         }
     }
