@@ -89,5 +89,25 @@ namespace Scope.Tests
             ((DStWebImageEvents)control.Sinks[2]).OnEvent("tag", "event", "value");
             Assert.Equal(1, calls);
         }
+
+        [Fact]
+        public void DisposeUnadvisesTheSinksLeftOnEachEventProvider()
+        {
+            ConnectionPoint control = new ConnectionPoint(), server1 = new ConnectionPoint(), server2 = new ConnectionPoint();
+            DStWebImageEvents_Event events = Provider<DStWebImageEvents_Event>(control);
+            events.OnEvent += (tag, bstrEvent, bstrValue) => { };
+            events.OnEvent += (tag, bstrEvent, bstrValue) => { };
+            _IHewServer1Events_Event events1 = Provider<_IHewServer1Events_Event>(server1);
+            events1.GotEventMessage += n => { };
+            _IHewServer2Events_Event events2 = Provider<_IHewServer2Events_Event>(server2);
+            events2.Event2_ToClient_Go += () => { };
+            foreach (object provider in new object[] { events, events1, events2 })
+            {
+                ((IDisposable)provider).Dispose();
+            }
+            Assert.Equal(new[] { 1, 2 }, control.Unadvised);
+            Assert.Equal(new[] { 1 }, server1.Unadvised);
+            Assert.Equal(new[] { 1 }, server2.Unadvised);
+        }
     }
 }

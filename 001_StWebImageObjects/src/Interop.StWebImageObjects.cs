@@ -1177,6 +1177,22 @@ namespace StWebImageObjects {
 		public DStWebImageEvents_EventProvider(object container) {
 			this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
 		}
+		// Unadvises every sink still connected and releases the connection point. A finalizer
+		// must not throw, so a failure here is dropped.
+		~DStWebImageEvents_EventProvider() {
+			lock(this) {
+				try {
+					if ((this.m_ConnectionPoint != null)) {
+						for (int i = 0; (i < this.m_aEventSinkHelpers.Count); i = (i + 1)) {
+							this.m_ConnectionPoint.Unadvise(((StWebImageObjects.DStWebImageEvents_SinkHelper)(this.m_aEventSinkHelpers[i])).m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception) {
+				}
+			}
+		}
 		public void Dispose() {
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);

@@ -202,6 +202,31 @@ namespace HEWTARGETSERVERLib
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point. A finalizer
+        /// must not throw, so a failure here is dropped.
+        /// </summary>
+        ~_IHewServer1Events_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if ((m_ConnectionPoint != null))
+                    {
+                        for (int i = 0; (i < m_aEventSinkHelpers.Count); i = (i + 1))
+                        {
+                            m_ConnectionPoint.Unadvise(((_IHewServer1Events_SinkHelper)(m_aEventSinkHelpers[i])).m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             // Calls Finalize through reflection, then suppresses finalization so the runtime does

@@ -819,6 +819,25 @@ namespace HEWTARGETSERVERLib {
         }
         
         /// <summary>
+        /// Unadvises every sink still connected and releases the connection point. A finalizer
+        /// must not throw, so a failure here is dropped.
+        /// </summary>
+        ~_IHewServer2Events_EventProvider() {
+            lock (this) {
+                try {
+                    if ((m_ConnectionPoint != null)) {
+                        for (int i = 0; (i < m_aEventSinkHelpers.Count); i = (i + 1)) {
+                            m_ConnectionPoint.Unadvise(((_IHewServer2Events_SinkHelper)(m_aEventSinkHelpers[i])).m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+        
+        /// <summary>
         /// Runs the finalizer cleanup through reflection, then suppresses the finalizer so the same
         /// cleanup does not run a second time during garbage collection.
         /// </summary>
