@@ -140,7 +140,7 @@ namespace HEWTARGETSERVERLib
   void GetMemory(
             [In]uint aBegin,
             [In]uint aEnd,
-            [In]ushort wDisplayWidth,out System.Array pp_byBuff);
+            [In]ushort wDisplayWidth,[MarshalAs(UnmanagedType.SafeArray)]out System.Array pp_byBuff);
         
   /// <summary>
   /// byBuff must hold the data for the whole aBegin..aEnd range in the same layout GetMemory
@@ -151,13 +151,13 @@ namespace HEWTARGETSERVERLib
             [In]uint aBegin,
             [In]uint aEnd,
             [In]ushort wDisplayWidth,
-            [In]System.Array byBuff);
+            [In,MarshalAs(UnmanagedType.SafeArray)]System.Array byBuff);
         
   [DispId(0x6002002b)]
   void GetDirectMemory(
             [In]uint aBegin,
             [In]uint aEnd,
-            [In]ushort wDisplayWidth,out System.Array pp_byBuff);
+            [In]ushort wDisplayWidth,[MarshalAs(UnmanagedType.SafeArray)]out System.Array pp_byBuff);
 
   /// <summary>
   /// The size, byte value, type and allocation of the variable all come back in one round trip. The

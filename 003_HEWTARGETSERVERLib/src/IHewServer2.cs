@@ -203,7 +203,7 @@ namespace HEWTARGETSERVERLib
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743849)]
-        void GetMemory([System.Runtime.InteropServices.In()] uint aBegin, [System.Runtime.InteropServices.In()] uint aEnd, [System.Runtime.InteropServices.In()] ushort wDisplayWidth, out System.Array pp_byBuff);
+        void GetMemory([System.Runtime.InteropServices.In()] uint aBegin, [System.Runtime.InteropServices.In()] uint aEnd, [System.Runtime.InteropServices.In()] ushort wDisplayWidth, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray)] out System.Array pp_byBuff);
         
         /// <summary>
         /// The buffer is marshaled as a SAFEARRAY and is read by the server only. Its size has to
@@ -213,7 +213,7 @@ namespace HEWTARGETSERVERLib
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743850)]
-        void SetMemory([System.Runtime.InteropServices.In()] uint aBegin, [System.Runtime.InteropServices.In()] uint aEnd, [System.Runtime.InteropServices.In()] ushort wDisplayWidth, [System.Runtime.InteropServices.In()] System.Array byBuff);
+        void SetMemory([System.Runtime.InteropServices.In()] uint aBegin, [System.Runtime.InteropServices.In()] uint aEnd, [System.Runtime.InteropServices.In()] ushort wDisplayWidth, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray)] System.Array byBuff);
         
         /// <summary>
         /// This has the same shape as GetMemory, including the SAFEARRAY out buffer. The caller
@@ -221,7 +221,7 @@ namespace HEWTARGETSERVERLib
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743851)]
-        void GetDirectMemory([System.Runtime.InteropServices.In()] uint aBegin, [System.Runtime.InteropServices.In()] uint aEnd, [System.Runtime.InteropServices.In()] ushort wDisplayWidth, out System.Array pp_byBuff);
+        void GetDirectMemory([System.Runtime.InteropServices.In()] uint aBegin, [System.Runtime.InteropServices.In()] uint aEnd, [System.Runtime.InteropServices.In()] ushort wDisplayWidth, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray)] out System.Array pp_byBuff);
         
         /// <summary>
         /// Every result comes back through an out parameter. The type arrives as EObjectTypeServer,

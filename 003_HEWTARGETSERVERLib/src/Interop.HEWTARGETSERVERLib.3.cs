@@ -127,15 +127,15 @@ namespace HEWTARGETSERVERLib {
         /// above 65535 cannot be expressed.
         /// </summary>
         [DispId(0x60010029), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void GetMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, out Array pp_byBuff);
+        public virtual extern void GetMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, [MarshalAs(UnmanagedType.SafeArray)] out Array pp_byBuff);
         /// <summary>
         /// The server gets byBuff together with aBegin, aEnd and wDisplayWidth exactly as passed.
         /// No check here ties the array's length to the address range.
         /// </summary>
         [DispId(0x6001002A), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, [In] Array byBuff);
+        public virtual extern void SetMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, [In, MarshalAs(UnmanagedType.SafeArray)] Array byBuff);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6001002B)]
-        public virtual extern void GetDirectMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, out Array pp_byBuff);
+        public virtual extern void GetDirectMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, [MarshalAs(UnmanagedType.SafeArray)] out Array pp_byBuff);
         [DispId(0x6001002C), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void GetQuickWatch([In, MarshalAs(UnmanagedType.BStr)] string bstrVarName, out uint p_dwValueSize, [MarshalAs(UnmanagedType.BStr), Out] out string bstrByValue, [ComAliasName("HEWTARGETSERVERLib.EObjectTypeServer")] out EObjectTypeServer p_eType, [MarshalAs(UnmanagedType.BStr), Out] out string bstrTypeName, [Out, MarshalAs(UnmanagedType.BStr)] out string bstrVarAllocation);
         /// <summary>
@@ -689,11 +689,11 @@ namespace HEWTARGETSERVERLib {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IHewServer1.GetMemorySetting(out uint p_aBegin, out uint p_aEnd, out ushort p_wDisplayWidth);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        extern void IHewServer1.GetMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, out Array pp_byBuff);
+        extern void IHewServer1.GetMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, [MarshalAs(UnmanagedType.SafeArray)] out Array pp_byBuff);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        extern void IHewServer1.SetMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, [In] Array byBuff);
+        extern void IHewServer1.SetMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, [In, MarshalAs(UnmanagedType.SafeArray)] Array byBuff);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        extern void IHewServer1.GetDirectMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, out Array pp_byBuff);
+        extern void IHewServer1.GetDirectMemory([In] uint aBegin, [In] uint aEnd, [In] ushort wDisplayWidth, [MarshalAs(UnmanagedType.SafeArray)] out Array pp_byBuff);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IHewServer1.GetQuickWatch([In, MarshalAs(UnmanagedType.BStr)] string bstrVarName, out uint p_dwValueSize, [MarshalAs(UnmanagedType.BStr), Out] out string bstrByValue, [ComAliasName("HEWTARGETSERVERLib.EObjectTypeServer")] out EObjectTypeServer p_eType, [MarshalAs(UnmanagedType.BStr), Out] out string bstrTypeName, [Out, MarshalAs(UnmanagedType.BStr)] out string bstrVarAllocation);
         /// <summary>
