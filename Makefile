@@ -1,7 +1,7 @@
 # Builds the four parts, the stand-ins of stubs/ and the tests with dotnet and gcc; runs Scope and
 # the tests with Mono, the stand-ins in place of HEW's COM server and OscDLL_VB.dll.
 BIN = bin/Debug/net48
-APP = 002_WindowsApplication1/$(BIN)/WindowsApplication1.exe
+APP = WindowsApplication1/$(BIN)/WindowsApplication1.exe
 STUBS = $(CURDIR)/stubs/$(BIN)
 XUNIT = $(or $(NUGET_PACKAGES),$(HOME)/.nuget/packages)/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 export LD_LIBRARY_PATH := $(STUBS)$(if $(LD_LIBRARY_PATH),:$(LD_LIBRARY_PATH))
