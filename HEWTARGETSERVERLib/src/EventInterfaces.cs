@@ -119,27 +119,4 @@ namespace HEWTARGETSERVERLib
 
     [ComVisible(false)]
     public delegate void _IHewServer2Events_Event9_ToClient_DownloadEventHandler();
-
-    /// <summary>
-    /// Values are passed across COM as plain integers, so each number must stay fixed. A value
-    /// outside 0 to 14 can still arrive and must be handled as unknown.
-    /// </summary>
-    public enum __MIDL___MIDL_itf_HewTargetServer_0000_0001
-    {
-        eOTS_BOOL = 0,
-        eOTS_Signed = 1,
-        eOTS_Unsigned = 2,
-        eOTS_Float = 3,
-        eOTS_Pointer = 4,
-        eOTS_Ptrtomember = 5,
-        eOTS_Array = 6,
-        eOTS_Reference = 7,
-        eOTS_Enumeration = 8,
-        eOTS_Function = 9,
-        eOTS_Void = 10,
-        eOTS_Userdefinedtype = 11,
-        eOTS_Macro = 12,
-        eOTS_String = 13,
-        eOTS_Label = 14
-    }
 }
