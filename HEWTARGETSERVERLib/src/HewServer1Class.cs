@@ -4,15 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace HEWTARGETSERVERLib {
     /// <summary>
-    /// Constructing this class makes the runtime call CoCreateInstance with the Guid above as the
+    /// Constructing this class makes the runtime call CoCreateInstance with the Guid below as the
     /// CLSID. If the server is not registered on the machine, construction throws a COMException
-    /// (REGDB_E_CLASSNOTREG) rather than yielding an object. ClassInterface((short)0) is
-    /// ClassInterfaceType.None, and TypeLibType((short)2) is the FCanCreate flag. The
-    /// ComSourceInterfaces string is a null-delimited list of the two event source interfaces and
-    /// ends in \0\0. Keep that layout when adding or removing a name, because the runtime splits
-    /// the list on the nulls.
+    /// (REGDB_E_CLASSNOTREG) rather than yielding an object. The ComSourceInterfaces string is a
+    /// null-delimited list of the two event source interfaces and ends in \0\0. Keep that layout
+    /// when adding or removing a name, because the runtime splits the list on the nulls.
     /// </summary>
-    [ComImport, ClassInterface((short)0), TypeLibType((short)2), Guid("85D66D01-2770-4DC1-A768-9135285D315A"), ComSourceInterfaces("HEWTARGETSERVERLib._IHewServer1Events\0HEWTARGETSERVERLib._IHewServer2Events\0\0")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("85D66D01-2770-4DC1-A768-9135285D315A"), ComSourceInterfaces("HEWTARGETSERVERLib._IHewServer1Events\0HEWTARGETSERVERLib._IHewServer2Events\0\0")]
     public class HewServer1Class : IHewServer2, HewServer1, _IHewServer1Events_Event, IHewServer1, _IHewServer2Events_Event {
         /// <summary>
         /// None of these members has a body. MethodImpl InternalCall with MethodCodeType.Runtime

@@ -14,19 +14,19 @@ namespace HEWTARGETSERVERLib
         /// <summary>
         /// An event the server raises is dropped silently when this sink holds no handler for it.
         /// </summary>
-        public void Event1_ToHew(int a)
+        public void Event1_ToHew(int iEventNum)
         {
             if ((m_Event1_ToHewDelegate != null))
             {
-                m_Event1_ToHewDelegate(a);
+                m_Event1_ToHewDelegate(iEventNum);
             }
         }
 
-        public void GotEventMessage(int a)
+        public void GotEventMessage(int action)
         {
             if ((m_GotEventMessageDelegate != null))
             {
-                m_GotEventMessageDelegate(a);
+                m_GotEventMessageDelegate(action);
             }
         }
 
@@ -57,7 +57,7 @@ namespace HEWTARGETSERVERLib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            System.Guid tmp0 = new System.Guid(new byte[] {
+            System.Guid IID_IHewServer1Events = new System.Guid(new byte[] {
                         232,
                         194,
                         110,
@@ -74,9 +74,8 @@ namespace HEWTARGETSERVERLib
                         120,
                         5,
                         222});
-            System.Guid IID_IHewServer1Events = tmp0;
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_IHewServer1Events, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -102,7 +101,7 @@ namespace HEWTARGETSERVERLib
                 // The cookie is kept on the sink because Unadvise needs exactly this value to
                 // detach it later.
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_Event1_ToHewDelegate = ((_IHewServer1Events_Event1_ToHewEventHandler)(handler));
+                sinkHelper.m_Event1_ToHewDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
@@ -158,7 +157,7 @@ namespace HEWTARGETSERVERLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_GotEventMessageDelegate = ((_IHewServer1Events_GotEventMessageEventHandler)(handler));
+                sinkHelper.m_GotEventMessageDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         }

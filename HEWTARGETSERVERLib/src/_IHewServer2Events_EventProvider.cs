@@ -214,7 +214,7 @@ namespace HEWTARGETSERVERLib {
             // COM exception that surfaces as a .NET exception. Neither field is then set, and the
             // add call that ran Init fails too.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventSetId, out  tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // A new list is created on every Init, which only runs while m_ConnectionPoint is
             // null. This list is always empty at that time, because the last remove nulls it.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -4,7 +4,7 @@ namespace StWebImageObjects {
 	
 	
 	[Guid("0B72CCA2-5F11-11D0-9CB5-0000C0EC9FDB")]
-	[TypeLibType(((short)(4176)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport()]
 	public interface IStWebImage {
 		
@@ -492,8 +492,8 @@ namespace StWebImageObjects {
 	}
 	
 	[Guid("0B72CCA3-5F11-11D0-9CB5-0000C0EC9FDB")]
-	[TypeLibType(((short)(4112)))]
-	[InterfaceType(((short)(2)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport()]
 	public interface DStWebImageEvents {
 		
@@ -523,9 +523,9 @@ namespace StWebImageObjects {
 	}
 	
 	[Guid("0B72CCA4-5F11-11D0-9CB5-0000C0EC9FDB")]
-	[ClassInterface(((short)(0)))]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
-	[TypeLibType(((short)(2)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComSourceInterfaces("StWebImageObjects.DStWebImageEvents\0\0")]
 	public class StWebImageClass : IStWebImage, StWebImage, DStWebImageEvents_Event {
 		
@@ -1109,7 +1109,7 @@ namespace StWebImageObjects {
 			// The container was cast in the constructor, so an object that is not an
 			// IConnectionPointContainer fails there, before any lookup here.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+			this.m_ConnectionPoint = tempConnectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -1143,9 +1143,8 @@ namespace StWebImageObjects {
 						StWebImageObjects.DStWebImageEvents_SinkHelper sinkHelper = ((StWebImageObjects.DStWebImageEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
 						// Sinks are matched with Delegate.Equals, so a different delegate instance
 						// over the same target and method also matches.
-						if ((((sinkHelper.m_OnEventDelegate != null) 
-									&& sinkHelper.m_OnEventDelegate.Equals(value)) 
-									== true)) {
+						if (((sinkHelper.m_OnEventDelegate != null) 
+									&& sinkHelper.m_OnEventDelegate.Equals(value))) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							// Unadvise uses the cookie that Advise returned for this sink, so each
 							// handler is detached from the control on its own.

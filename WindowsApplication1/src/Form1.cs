@@ -787,7 +787,7 @@ namespace WindowsApplication1
                 // A new server object replaces hts every time this handler runs. The other
                 // handlers and menu items reuse the current one.
                 hts = new HEWTARGETSERVERLib.HewServer1Class();
-                ((HEWTARGETSERVERLib.IHewServer2)(hts)).SetMemory2((int)lBegin, (int)lEnd, (int)lDisplayWidth, vMemData);
+                hts.SetMemory2((int)lBegin, (int)lEnd, (int)lDisplayWidth, vMemData);
                 lBegin = 962;
                 lEnd = 962;
             }
@@ -807,7 +807,7 @@ namespace WindowsApplication1
                 lBegin = 982;
                 lEnd = 982;
                 vMemData = new[] {76};
-                ((HEWTARGETSERVERLib.IHewServer2)(hts)).SetMemory2((int)lBegin, (int)lEnd, (int)lDisplayWidth, vMemData);
+                hts.SetMemory2((int)lBegin, (int)lEnd, (int)lDisplayWidth, vMemData);
                 lBegin = 968;
                 lEnd = 968;
             }
@@ -826,7 +826,7 @@ namespace WindowsApplication1
                 lBegin = 982;
                 lEnd = 982;
                 vMemData = new[] {77};
-                ((HEWTARGETSERVERLib.IHewServer2)(hts)).SetMemory2((int)lBegin, (int)lEnd, (int)lDisplayWidth, vMemData);
+                hts.SetMemory2((int)lBegin, (int)lEnd, (int)lDisplayWidth, vMemData);
                 lBegin = 970;
                 lEnd = 970;
             }
@@ -877,7 +877,7 @@ namespace WindowsApplication1
         /// </summary>
         private void StartHEWToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ((HEWTARGETSERVERLib.IHewServer2)(hts)).InvokeHew();
+            hts.InvokeHew();
         }
 
         private void RunTargetToolStripMenuItem_Click(object sender, EventArgs e)
@@ -885,7 +885,7 @@ namespace WindowsApplication1
             // COM failures are shown to the user in a message box.
             try
             {
-                ((HEWTARGETSERVERLib.IHewServer2)(hts)).GoTargetExec2();
+                hts.GoTargetExec2();
             }
             catch (Exception ex)
             {
@@ -897,7 +897,7 @@ namespace WindowsApplication1
         {
             try
             {
-                ((HEWTARGETSERVERLib.IHewServer2)(hts)).StopTargetExec2();
+                hts.StopTargetExec2();
             }
             catch (Exception ex)
             {
@@ -933,7 +933,7 @@ namespace WindowsApplication1
                     // unloading the scope, whose clicks DoEvents lets through after each read.
                     do
                     {
-                        ((HEWTARGETSERVERLib.IHewServer2)(hts)).GetMemory2((int)lBegin, (int)lEnd, (int)lDisplayWidth, out vMemData);
+                        hts.GetMemory2((int)lBegin, (int)lEnd, (int)lDisplayWidth, out vMemData);
                         // GetMemory2 hands back the data as an object; element 0 is read by late
                         // binding, and a failure here ends the run through the catch.
                         outValue = Conversions.ToInteger(NewLateBinding.LateGet(vMemData, null, "GetValue", new object[] {0}, null, null, null));
