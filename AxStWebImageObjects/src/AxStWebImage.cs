@@ -1009,8 +1009,7 @@ namespace AxStWebImageObjects
             {
                 throw new AxHost.InvalidActiveXStateException("getVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret=ocx.getVersion();
-            return ret;
+            return ocx.getVersion();
         }
 
         public virtual string getRTVersion()
@@ -1019,8 +1018,7 @@ namespace AxStWebImageObjects
             {
                 throw new AxHost.InvalidActiveXStateException("getRTVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret=ocx.getRTVersion();
-            return ret;
+            return ocx.getRTVersion();
         }
 
         /// <summary>
@@ -1058,8 +1056,7 @@ namespace AxStWebImageObjects
             {
                 throw new AxHost.InvalidActiveXStateException("IsStreamPaused", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret=ocx.IsStreamPaused();
-            return ret;
+            return ocx.IsStreamPaused();
         }
 
         /// <summary>
@@ -1071,8 +1068,7 @@ namespace AxStWebImageObjects
             {
                 throw new AxHost.InvalidActiveXStateException("IsStreamPlaying", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret=ocx.IsStreamPlaying();
-            return ret;
+            return ocx.IsStreamPlaying();
         }
 
         /// <summary>
@@ -1094,8 +1090,7 @@ namespace AxStWebImageObjects
             {
                 throw new AxHost.InvalidActiveXStateException("GetVariable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret=ocx.GetVariable(varName);
-            return ret;
+            return ocx.GetVariable(varName);
         }
 
         /// <summary>
@@ -1108,8 +1103,7 @@ namespace AxStWebImageObjects
             {
                 throw new AxHost.InvalidActiveXStateException("GetNextVariable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret=ocx.GetNextVariable(varName);
-            return ret;
+            return ocx.GetNextVariable(varName);
         }
 
         /// <summary>
@@ -1135,8 +1129,7 @@ namespace AxStWebImageObjects
             {
                 throw new AxHost.InvalidActiveXStateException("GetVariables", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret=ocx.GetVariables(varVariableList);
-            return ret;
+            return ocx.GetVariables(varVariableList);
         }
 
         /// <summary>
@@ -1175,8 +1168,7 @@ namespace AxStWebImageObjects
             {
                 throw new AxHost.InvalidActiveXStateException("GetProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret=ocx.GetProperty(property);
-            return ret;
+            return ocx.GetProperty(property);
         }
 
         /// <summary>
