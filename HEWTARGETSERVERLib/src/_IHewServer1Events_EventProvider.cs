@@ -114,10 +114,7 @@ namespace HEWTARGETSERVERLib
                 // handler that was never added does nothing.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    int i = 0;
-                    for (
-                    ; (i 
-                                < m_aEventSinkHelpers.Count); i = (i + 1))
+                    for (int i = 0; (i < m_aEventSinkHelpers.Count); i = (i + 1))
                     {
                         _IHewServer1Events_SinkHelper sinkHelper = ((_IHewServer1Events_SinkHelper)(m_aEventSinkHelpers[i]));
                         // Matches by delegate equality and removes only the first matching sink; a
@@ -168,10 +165,7 @@ namespace HEWTARGETSERVERLib
             {
                 if ((m_aEventSinkHelpers != null))
                 {
-                    int i = 0;
-                    for (
-                    ; (i 
-                                < m_aEventSinkHelpers.Count); i = (i + 1))
+                    for (int i = 0; (i < m_aEventSinkHelpers.Count); i = (i + 1))
                     {
                         _IHewServer1Events_SinkHelper sinkHelper = ((_IHewServer1Events_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((sinkHelper.m_GotEventMessageDelegate != null) 
